@@ -8,7 +8,7 @@ namespace AutoCompleteSelectedItem
     /// </summary>
     public partial class MainWindow : Window
     {
-        #region Construcotrs
+        #region Constructors
 
         public MainWindow()
         {

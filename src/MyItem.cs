@@ -17,7 +17,7 @@ namespace AutoCompleteSelectedItem
         public int ID { get; set; }
         #endregion
 
-       #region Construcotrs
+       #region Constructors
 
         /// <summary>
         /// Parameterless constructor is required by the object initializer used in ViewModel.
