@@ -40,8 +40,7 @@ namespace AutoCompleteSelectedItem
                     for (int i = 0; i < 900; i++)
                     {
                         // Names run "0item" through "899item", and ID matches the index.
-                        MyItem item = new MyItem { Name = i + "item", ID = i };
-                        this.collection.Add(item);
+                        this.collection.Add(new MyItem { Name = i + "item", ID = i });
                     }
                 }
 
